@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace ElteRex
+{
+    static class Program
+    {
+        static void Main()
+        {
+            Application.Run(new BlackoutWarningForm());
+        }
+    }
+}
